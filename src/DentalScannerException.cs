@@ -1,0 +1,9 @@
+namespace DentalScanner
+{
+	public class DentalScannerException : System.Exception
+	{
+		public DentalScannerException(string message) : base(message)
+		{
+		}
+	}
+}
